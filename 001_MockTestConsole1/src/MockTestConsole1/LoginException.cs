@@ -1,0 +1,8 @@
+using System;
+
+namespace MockTestConsole1
+{
+    public class LoginException : Exception
+    {
+    }
+}

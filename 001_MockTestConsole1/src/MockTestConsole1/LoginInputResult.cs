@@ -1,0 +1,13 @@
+namespace MockTestConsole1
+{
+    public enum LoginInputResult
+    {
+        Success,
+
+        MinLengthId,
+        MaxLengthId,
+
+        MinLengthPassword,
+        MaxLengthPassword
+    }
+}
