@@ -19,16 +19,6 @@ namespace MockTestConsole1
     }
 
     [PexGeneratedBy(typeof(ProgramTest))]
-    [PexRaisedException(typeof(PexAssertFailedException))]
-    [TestMethod]
-    public void LoginTest02()
-    {
-#line 8 "C:\Users\pelnovio\Desktop\Project\MockTestConsole1\MockTestConsole1.Tests\ProgramTest.cs"
-      this.LoginTest((string)null, (string)null);
-#line hidden
-    }
-
-    [PexGeneratedBy(typeof(ProgramTest))]
     [PexRaisedException(typeof(NullReferenceException))]
     [TestMethod]
     public void LoginTest03()
@@ -105,32 +95,12 @@ namespace MockTestConsole1
     }
 
     [PexGeneratedBy(typeof(ProgramTest))]
-    [PexRaisedException(typeof(AssertFailedException))]
-    [TestMethod]
-    public void LoginTest11()
-    {
-#line 15 "C:\Users\pelnovio\Desktop\Project\MockTestConsole1\MockTestConsole1.Tests\ProgramTest.cs"
-      this.LoginTest("pow\0", "aaa\0");
-#line hidden
-    }
-
-    [PexGeneratedBy(typeof(ProgramTest))]
     [PexRaisedException(typeof(PexAssertFailedException))]
     [TestMethod]
     public void LoginTest12()
     {
 #line 15 "C:\Users\pelnovio\Desktop\Project\MockTestConsole1\MockTestConsole1.Tests\ProgramTest.cs"
       this.LoginTest("pow", "aaaw");
-#line hidden
-    }
-
-    [PexGeneratedBy(typeof(ProgramTest))]
-    [PexRaisedException(typeof(PexAssertFailedException))]
-    [TestMethod]
-    public void LoginTest13()
-    {
-#line 15 "C:\Users\pelnovio\Desktop\Project\MockTestConsole1\MockTestConsole1.Tests\ProgramTest.cs"
-      this.LoginTest("pow\0", "aaa\0");
 #line hidden
     }
 
