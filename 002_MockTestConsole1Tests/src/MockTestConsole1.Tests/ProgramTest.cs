@@ -61,6 +61,23 @@ namespace MockTestConsole1
             Assert.IsTrue(login_result == LoginResult.Authentication);
         }
 
+        [TestMethod]
+        public void MainPrintsSuccessLogin()
+        {
+            var output = new System.IO.StringWriter();
+            var console = Console.Out;
+            Console.SetOut(output);
+            try
+            {
+                typeof(Program).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.AreEqual("Success Login" + Environment.NewLine, output.ToString());
+        }
+
         private static string minString(int length)
         {
             return Match.Create<string>(o => o.Length <= length);
