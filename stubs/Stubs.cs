@@ -16,9 +16,7 @@ namespace Microsoft.Stubs.Framework
 
     public abstract class StubBase
     {
-        private readonly IStubBehavior fallbackBehavior = StubFallbackBehavior.Current;
-
-        public IStubBehavior FallbackBehavior { get { return fallbackBehavior; } }
+        public IStubBehavior FallbackBehavior { get { return StubFallbackBehavior.Current; } }
     }
 
     public static class StubFallbackBehavior
