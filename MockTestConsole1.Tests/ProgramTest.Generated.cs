@@ -14,7 +14,7 @@ namespace MockTestConsole1
     public void LoginTest01()
     {
 #line 15 "C:\Users\pelnovio\Desktop\Project\MockTestConsole1\MockTestConsole1.Tests\ProgramTest.cs"
-      this.LoginTest((string)null, (string)null);
+      this.LoginTest(null, null);
 #line hidden
     }
 
@@ -24,7 +24,7 @@ namespace MockTestConsole1
     public void LoginTest03()
     {
 #line 15 "C:\Users\pelnovio\Desktop\Project\MockTestConsole1\MockTestConsole1.Tests\ProgramTest.cs"
-      this.LoginTest("", (string)null);
+      this.LoginTest("", null);
 #line hidden
     }
 
@@ -118,8 +118,7 @@ namespace MockTestConsole1
     public void ReadEntries01()
     {
 #line 17 "C:\Users\pelnovio\Desktop\Project\MockTestConsole1\MockTestConsole1.Tests\ProgramTest.cs"
-      Byte[] bs = new Byte[0];
-      this.ReadEntries(bs);
+      this.ReadEntries(new Byte[0]);
 #line hidden
     }
   }
