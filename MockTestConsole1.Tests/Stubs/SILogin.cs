@@ -23,8 +23,7 @@ namespace MockTestConsole1.Stubs {
             if (stubDelegate != null)
                 return stubDelegate(id, password);
             else {
-                IStubBehavior fallbackBehavior = base.FallbackBehavior;
-                return fallbackBehavior.Result<SILogin, LoginResult>(this);
+                return base.FallbackBehavior.Result<SILogin, LoginResult>(this);
             }
         }
         
@@ -37,8 +36,7 @@ namespace MockTestConsole1.Stubs {
             if (stubDelegate != null)
                 return stubDelegate(id, password);
             else {
-                IStubBehavior fallbackBehavior = base.FallbackBehavior;
-                return fallbackBehavior.Result<SILogin, LoginInputResult>(this);
+                return base.FallbackBehavior.Result<SILogin, LoginInputResult>(this);
             }
         }
         /// <summary>Initializes a new instance</summary>
