@@ -17,12 +17,12 @@ namespace MockTestConsole1.Stubs {
         private bool callBase;
         
         /// <summary>Gets or sets a value indicating if the base class implementation is called when no delegate is set</summary>
-        public new bool CallBase { [DebuggerHidden] get { return callBase; } [DebuggerHidden] set { callBase = value; } }
+        public bool CallBase { [DebuggerHidden] get { return callBase; } [DebuggerHidden] set { callBase = value; } }
         
         private IStubBehavior defaultStub;
         
         /// <summary>Gets or sets the fallback behavior to retrieve default values when no delegate is set</summary>
-        public new IStubBehavior FallbackBehavior { [DebuggerHidden] get { return defaultStub; } [DebuggerHidden] set { defaultStub = value; } }
+        public IStubBehavior FallbackBehavior { [DebuggerHidden] get { return defaultStub; } [DebuggerHidden] set { defaultStub = value; } }
         
         /// <summary>Initializes a new instance</summary>
         [DebuggerHidden]
