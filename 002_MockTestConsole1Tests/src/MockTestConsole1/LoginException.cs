@@ -1,8 +1,0 @@
-using System;
-
-namespace MockTestConsole1
-{
-    public class LoginException : Exception
-    {
-    }
-}
